@@ -32,6 +32,8 @@ namespace ColorTeller
         {
 
             InitializeComponent();
+            // Index 133 is Color.Transparent, which a form refuses without this style.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
 
         }
 
