@@ -25,6 +25,17 @@ namespace Tests
         }
 
         [Fact]
+        public void DivisorMustDivideEveryNumber()
+        {
+            using (var form = new frmGCFCalculator())
+            {
+                form.Show();
+                Assert.EndsWith("=  1", Calculate(form, "4,6,9"));
+                Assert.EndsWith("=  4", Calculate(form, "8,12,20"));
+            }
+        }
+
+        [Fact]
         public void InputThatIsNotNumbersShowsMessageAndEmptiesBox()
         {
             using (var form = new frmGCFCalculator())

@@ -53,7 +53,7 @@ namespace GCFCalculator
                 {
                     int x = 0;
 
-                    //Condition to check that the two or more numbers are dividing into same number...
+                    //Condition to check that every number is dividing into same number...
                     for (int j = 0; j < newNumbers.Length; j++)
                     {
                         if (newNumbers[j] % i == 0)
@@ -64,7 +64,7 @@ namespace GCFCalculator
 
                     // A single number never reaches two matches, so it shows no ladder and the
                     // result stays 1.
-                    if (x > 1)
+                    if (x > 1 && x == newNumbers.Length)
                     {
                         // For 12,18 this multiplies 2 and then 3, so LCM ends at 6.
                         LCM *= i; // GCF is calculated here. (Cal example: Number 2 x 3 x 4)
