@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using GCFCalculator;
 using Xunit;
 
@@ -21,6 +22,10 @@ namespace Tests
                 Assert.StartsWith("GCF is : \n2  | 12,18", text);
                 Assert.Contains("3  |  6,9", text);
                 Assert.EndsWith("=  6", text);
+                Assert.Contains("----------------\n    |  2,3", Calculate(form, "4,6"));
+                var watch = Stopwatch.StartNew();
+                Assert.EndsWith("=  10000", Calculate(form, "40000,50000"));
+                Assert.InRange(watch.ElapsedMilliseconds, 0, 2000);
             }
         }
 

@@ -38,7 +38,8 @@ namespace GCFCalculator
                 double smallest = newNumbers[0];
                 double LCMForLabel = 1;
 
-                // The product of all numbers becomes the upper limit for the divisor search below.
+                // The product of all numbers and the absolute value of the smallest bound the divisor
+                // search below, as no common divisor is larger than any of the numbers.
                 for (int i = 0; i < newNumbers.Length; i++)
                 {
                     if (newNumbers[i] > biggest) biggest = newNumbers[i];
@@ -49,7 +50,7 @@ namespace GCFCalculator
                 double LCM = 1;
 
                 //To Divide all numbers
-                for (int i = 2; i < LCMForLabel; i++)
+                for (long i = 2; i < LCMForLabel && i <= Math.Abs(smallest); i++)
                 {
                     int x = 0;
 
@@ -179,7 +180,7 @@ namespace GCFCalculator
                 strFinal = strFinal.Substring(0, strFinal.Length - 1);
             }
             // The last piece is the fully reduced list, shown without a divisor on the final rung.
-            if (strF.Length > 2)
+            if (strF.Length > 1)
                 strDiv = strDiv + "\n    | " + strF[strF.Length - 1].ToString();
 
             return "GCF is : \n" + strDiv + "\n\n" + strFinal;

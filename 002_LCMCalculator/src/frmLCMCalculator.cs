@@ -48,9 +48,9 @@ namespace LCMCalculator
                 #endregion
                 string stringLcmAll = "";
                 double lcm = 1; // taking lcm 1 as product of two 1 is lcm is 1
-                // The product of the inputs bounds the divisor search; a single input of 1 never
-                // enters the loop.
-                for (int i = 2; i < total; i++) // start with 2 as divisor
+                // The product of the inputs and their largest absolute value bound the divisor
+                // search; a single input of 1 never enters the loop.
+                for (long i = 2; i < total && i <= Math.Max(ma, -mi); i++) // start with 2 as divisor
                 {
                     int count = 0;
                     for (int j = 0; j < number.Length; j++)
@@ -180,7 +180,7 @@ namespace LCMCalculator
             {
                 ls = ls + lcmArray[j].ToString() + " X ";
             }
-            if (lcmArray.Length > 2)
+            if (lcmArray.Length > 1)
                 newLcmString = newLcmString + "\n    | " + lcmArray[lcmArray.Length - 1].ToString() + ls;
 
 
