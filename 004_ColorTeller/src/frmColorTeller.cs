@@ -23,7 +23,7 @@ namespace ColorTeller
 
       /// <summary>
       /// Index of the color on screen. It matches the case labels in SetColor, from 0 to 140, and
-      /// is wrapped back to 0 by Assign.
+      /// is set to -1 by Assign after 140, so that the next Right shows 0.
       /// </summary>
       int count=0  ;
 
@@ -516,7 +516,7 @@ namespace ColorTeller
                 if (e.KeyCode == Keys.Left)
                 {
 
-                    if (count>=0)
+                    if (count>0)
                     {
                         count--;
                         Assign();
@@ -559,9 +559,9 @@ namespace ColorTeller
             label1.Text=this.BackColor.ToString();
             this.Text=this.BackColor.ToString();
             // The wrap happens after the color is drawn, so index 140 (YellowGreen) is still shown
-            // once before count returns to 0.
+            // once before count returns to -1, which the next Right turns into 0.
             if (count >= 140)
-                count = 0;
+                count = -1;
        
         }
     }
