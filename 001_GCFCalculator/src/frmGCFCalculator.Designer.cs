@@ -99,7 +99,7 @@ namespace GCFCalculator
             this.Name = "frmGCFCalculator";
             this.Text = "GCF  Calculator";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.frmLCMCalculator_Load);
+            this.Load += new System.EventHandler(this.frmGCFCalculator_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

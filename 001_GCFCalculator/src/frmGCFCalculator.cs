@@ -31,12 +31,12 @@ namespace GCFCalculator
                 //Parse all numbers insto double. (Actual numbers provided by user.)
                 double[] newNumbers = new double[numbers.Length];
                 for (int i = 0; i < numbers.Length; i++)
-                    newNumbers[i] = Convert.ToDouble(numbers[i].Trim().ToString());
+                    newNumbers[i] = Convert.ToDouble(numbers[i].Trim());
 
                 //Gets smallest and biggest number from the numbers list
                 double biggest = newNumbers[0];
                 double smallest = newNumbers[0];
-                double LCMForLabel = 1;
+                double product = 1;
 
                 // The product of all numbers and the absolute value of the smallest bound the divisor
                 // search below, as no common divisor is larger than any of the numbers.
@@ -44,13 +44,13 @@ namespace GCFCalculator
                 {
                     if (newNumbers[i] > biggest) biggest = newNumbers[i];
                     if (newNumbers[i] < smallest) smallest = newNumbers[i];
-                    LCMForLabel *= newNumbers[i];
+                    product *= newNumbers[i];
                 }
-                string strLCM = "";
-                double LCM = 1;
+                string strGCF = "";
+                double GCF = 1;
 
                 //To Divide all numbers
-                for (long i = 2; i < LCMForLabel && i <= Math.Abs(smallest); i++)
+                for (long i = 2; i < product && i <= Math.Abs(smallest); i++)
                 {
                     int x = 0;
 
@@ -67,9 +67,9 @@ namespace GCFCalculator
                     // result stays 1.
                     if (x > 1 && x == newNumbers.Length)
                     {
-                        // For 12,18 this multiplies 2 and then 3, so LCM ends at 6.
-                        LCM *= i; // GCF is calculated here. (Cal example: Number 2 x 3 x 4)
-                        strLCM = strLCM + i.ToString() + " | ";
+                        // For 12,18 this multiplies 2 and then 3, so GCF ends at 6.
+                        GCF *= i; // GCF is calculated here. (Cal example: Number 2 x 3 x 4)
+                        strGCF = strGCF + i.ToString() + " | ";
 
                         //Calculating divided values using '|' prefix
                         string nString = "";
@@ -80,23 +80,23 @@ namespace GCFCalculator
                             {
                                 // The number divides exactly here, so the quotient is a whole
                                 // value.
-                                double newNosth = (double)newNumbers[j] / (double)i;
-                                strLCM = strLCM + newNosth.ToString() + ",";
-                                nString = nString + newNosth.ToString() + ",";
+                                double quotient = newNumbers[j] / i;
+                                strGCF = strGCF + quotient.ToString() + ",";
+                                nString = nString + quotient.ToString() + ",";
                             }
                             else
                             {
-                                strLCM = strLCM + newNumbers[j].ToString() + ",";
+                                strGCF = strGCF + newNumbers[j].ToString() + ",";
                                 nString = nString + newNumbers[j].ToString() + ",";
                             }
 
                         }
-                        if (strLCM.Trim().EndsWith(","))
+                        if (strGCF.Trim().EndsWith(","))
                         {
-                            strLCM = strLCM.Substring(0, strLCM.Length - 1);
+                            strGCF = strGCF.Substring(0, strGCF.Length - 1);
                             // The trailing comma becomes '|', which separates this step's reduced
                             // list from the next divisor.
-                            strLCM += "|";
+                            strGCF += "|";
                         }
                         if (nString.Trim().EndsWith(","))
                         {
@@ -104,11 +104,11 @@ namespace GCFCalculator
                         }
 
                         //Re-assign updated numbers in "newNumbers" object
-                        numbers = GetNumbers(nString.ToString());
+                        numbers = GetNumbers(nString);
                         // nString has one entry per input, so the array is overwritten in place
                         // with the same length.
                         for (int j = 0; j < numbers.Length; j++)
-                            newNumbers[j] = Convert.ToDouble(numbers[j].Trim().ToString());
+                            newNumbers[j] = Convert.ToDouble(numbers[j].Trim());
                         //Restart from 2 after the loop increment
                         i = 1;
                         x = 0;
@@ -116,17 +116,17 @@ namespace GCFCalculator
 
                 }
                 //Code to trim last '|' char from string.
-                if (strLCM.Trim().EndsWith("|"))
+                if (strGCF.Trim().EndsWith("|"))
                 {
-                    // For 12,18 strLCM is now "2 | 6,9|3 | 2,3". The split pieces alternate
+                    // For 12,18 strGCF is now "2 | 6,9|3 | 2,3". The split pieces alternate
                     // between divisor and reduced list.
-                    strLCM = strLCM.Substring(0, strLCM.Trim().Length - 1);
+                    strGCF = strGCF.Substring(0, strGCF.Trim().Length - 1);
                 }
 
                 //Display the final message with lblLCM
-                lblLCM.Text = GetFinalSring(strLCM) + "\n\n\n=  " + LCM.ToString();
+                lblLCM.Text = GetFinalString(strGCF) + "\n\n\n=  " + GCF.ToString();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Any exception lands here, so the same message appears for every failure and the
                 // input is cleared.
@@ -140,13 +140,12 @@ namespace GCFCalculator
         /// Method to get the final string for showing into Label control..
         /// </summary>
         /// <param name="strTxt">Final string which holds all GCF values </param>
-        public string GetFinalSring(string strTxt)
+        public string GetFinalString(string strTxt)
         {
-            string strFinalString = strTxt;
             // Even indices hold divisors and odd indices hold the reduced lists. Pairing strF[i+1]
             // with strF[i] puts each next divisor beside the list it divides.
-            string[] strF = strFinalString.Split('|');
-            string strDiv = strF[0].ToString() + " | " + txtNumber.Text + "\n    ----------------";
+            string[] strF = strTxt.Split('|');
+            string strDiv = strF[0] + " | " + txtNumber.Text + "\n    ----------------";
 
             //Building the showing string as GCF is the true equation
             for (int i = 1; i < strF.Length; )
@@ -154,7 +153,7 @@ namespace GCFCalculator
                 if (i == strF.Length - 1)
                     break;
 
-                strDiv = strDiv + "\n" + strF[i + 1].ToString() + " | " + strF[i] + " \n     --------------------";
+                strDiv = strDiv + "\n" + strF[i + 1] + " | " + strF[i] + " \n     --------------------";
                 i += 2;
             }
 
@@ -167,33 +166,32 @@ namespace GCFCalculator
             {
 
                 // Only even indices are divisors, so this yields "2 X3" for 12,18.
-                strFinal = strFinal + strF[i].ToString() + " X";
+                strFinal = strFinal + strF[i] + " X";
 
                 i += 2;
                 if (i >= strF.Length)
                     break;
             }
             //remove last "X" character from string
-            if (strFinal.ToString().Trim().EndsWith("X"))
+            if (strFinal.Trim().EndsWith("X"))
             {
                 strFinal = strFinal.Trim();
                 strFinal = strFinal.Substring(0, strFinal.Length - 1);
             }
             // The last piece is the fully reduced list, shown without a divisor on the final rung.
             if (strF.Length > 1)
-                strDiv = strDiv + "\n    | " + strF[strF.Length - 1].ToString();
+                strDiv = strDiv + "\n    | " + strF[strF.Length - 1];
 
             return "GCF is : \n" + strDiv + "\n\n" + strFinal;
         }
 
         public string[] GetNumbers(string strTxt)
         {
-            string strT = strTxt;
-            return strT.Split(',');
+            return strTxt.Split(',');
         }
 
 
-        private void frmLCMCalculator_Load(object sender, EventArgs e)
+        private void frmGCFCalculator_Load(object sender, EventArgs e)
         {
 
         }
