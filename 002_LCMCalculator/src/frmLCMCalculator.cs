@@ -20,10 +20,10 @@ namespace LCMCalculator
         {
           
 
-            findLCM1();
+            findLCM();
         }
 
-        public void findLCM1()
+        public void findLCM()
         {
             try
             {
@@ -31,7 +31,7 @@ namespace LCMCalculator
                 double[] number = new double[strArray.Length];
                 for (int i = 0; i < number.Length; i++)
                 {
-                    number[i] = Convert.ToDouble(strArray[i].Trim().ToString()); // convert string to double
+                    number[i] = Convert.ToDouble(strArray[i].Trim()); // convert string to double
                 }
                 #region Find Max and Min number
                 double ma = number[0];
@@ -90,7 +90,7 @@ namespace LCMCalculator
 
                             stringLcmAll = stringLcmAll.Substring(0, stringLcmAll.Length - 1); //remove comma from last
                             // The '|' ends each row, so the text reads "divisor | row|divisor |
-                            // row|". GetFinalSring relies on this: even split indices hold
+                            // row|". GetFinalString relies on this: even split indices hold
                             // divisors and odd ones hold rows.
                             stringLcmAll += "|";// add | at end
                         }
@@ -98,12 +98,12 @@ namespace LCMCalculator
                         {
                             lcmString = lcmString.Substring(0, lcmString.Length - 1); // remove comma from last mark
                         }
-                        string[] lcmStringlength = GetNumbers(lcmString.ToString());
-                        for (int k = 0; k < lcmStringlength.Length; k++)
+                        string[] reducedNumbers = GetNumbers(lcmString);
+                        for (int k = 0; k < reducedNumbers.Length; k++)
                         {
                             // The quotients overwrite the numbers in place, so later divisors work
                             // on the reduced values.
-                            number[k] = Convert.ToDouble(lcmStringlength[k].Trim().ToString()); //convert new str to double numbers
+                            number[k] = Convert.ToDouble(reducedNumbers[k].Trim()); //convert new str to double numbers
                         }
 
                         // Setting i back to 1 makes the loop's i++ restart at 2. The same divisor
@@ -132,7 +132,7 @@ namespace LCMCalculator
                     s += number[i].ToString() + " X ";
                 }
 
-                if (s.ToString().Trim().EndsWith("X"))
+                if (s.Trim().EndsWith("X"))
                 {
                     s = s.Trim();
                     s = s.Substring(0, s.Length - 1);
@@ -148,7 +148,7 @@ namespace LCMCalculator
 
                     s = "\n\n\n = 1 X " + s;
                 #endregion
-                this.lblLCM.Text = GetFinalSring(stringLcmAll) + s + "\n\n\n=  " + lcm.ToString();// final string
+                this.lblLCM.Text = GetFinalString(stringLcmAll) + s + "\n\n\n=  " + lcm.ToString();// final string
             }
             catch (Exception)
             {
@@ -157,31 +157,30 @@ namespace LCMCalculator
             }
         }
 
-        public string GetFinalSring(string strTxt)
+        public string GetFinalString(string strTxt)
         {
-            string resultString = strTxt;
-            string[] lcmArray = resultString.Split("|".ToCharArray());
+            string[] lcmArray = strTxt.Split("|".ToCharArray());
 
 
             // The first step shows the text as typed beside the first divisor; later steps show
             // the rows computed from it.
-            string newLcmString = lcmArray[0].ToString() + " | " + this.txtNumber.Text + "\n    ----------------";
+            string newLcmString = lcmArray[0] + " | " + this.txtNumber.Text + "\n    ----------------";
             for (int i = 1; (i < lcmArray.Length); i += 2)
             {
                 // The last element has no following divisor, so pairing stops there.
                 if (i == lcmArray.Length - 1)
                     break;// break here
 
-                newLcmString = newLcmString + "\n" + lcmArray[i + 1].ToString() + " | " + lcmArray[i].ToString() + " \n     --------------------";
+                newLcmString = newLcmString + "\n" + lcmArray[i + 1] + " | " + lcmArray[i] + " \n     --------------------";
             }
             string ls = "\n\n\n = ";
             // Even indices are divisors, which form the left side of the product line.
             for (int j = 0; j < lcmArray.Length; j += 2)
             {
-                ls = ls + lcmArray[j].ToString() + " X ";
+                ls = ls + lcmArray[j] + " X ";
             }
             if (lcmArray.Length > 1)
-                newLcmString = newLcmString + "\n    | " + lcmArray[lcmArray.Length - 1].ToString() + ls;
+                newLcmString = newLcmString + "\n    | " + lcmArray[lcmArray.Length - 1] + ls;
 
 
             return "LCM is : \n" + newLcmString;
@@ -189,11 +188,10 @@ namespace LCMCalculator
 
         public string[] GetNumbers(string strTxt)
         {
-            string resultToSearch = strTxt;
             string[] punctuations = { "," };
             // StringSplitOptions.None keeps empty entries, so ",," fails parsing instead of being
             // skipped.
-            return resultToSearch.Split(punctuations, StringSplitOptions.None);
+            return strTxt.Split(punctuations, StringSplitOptions.None);
         }
 
         private void frmLCMCalculator_Load(object sender, EventArgs e)
