@@ -27,83 +27,79 @@ namespace AdditionWithCarry
 
 		private void btnCalculate_Click(object sender, System.EventArgs e)
 		{
-			AdditionWithCarry1(txtAddition.Text) ; 
+			AddWithCarry(txtAddition.Text) ; 
 		}
-		public void AdditionWithCarry1(String strValues)  
+		public void AddWithCarry(String strValues)  
 		{
 			try
 			{
 			
-				String strAddition  = strValues;
-				 String[] listbNum ;
+				 String[] listNum ;
 				
-				long l_SpaceCount , lTotal , i ,j ; 
-				 listbNum = strAddition.Split('+');
-				l_SpaceCount  = 0 ;
+				long l_MaxLen , lTotal , i ,j ; 
+				 listNum = strValues.Split('+');
+				l_MaxLen  = 0 ;
 				lTotal = 0 ; 
 
-				for(i=0 ; i < listbNum.Length ; i ++)
+				for(i=0 ; i < listNum.Length ; i ++)
 				{
-					if ( listbNum[i].Trim().ToString().Length  > l_SpaceCount )
-						l_SpaceCount =  listbNum[i].Trim().ToString().Length ; 
+					if ( listNum[i].Trim().Length  > l_MaxLen )
+						l_MaxLen =  listNum[i].Trim().Length ; 
 					// A non-numeric part, including the empty one from "1++2", throws here and the
 					// catch shows the message.
-					lTotal += Convert.ToInt64(listbNum[i].Trim().ToString()); 
+					lTotal += Convert.ToInt64(listNum[i].Trim()); 
 				}
 
 
-				for(i=0 ; i < listbNum.Length ; i ++)
+				for(i=0 ; i < listNum.Length ; i ++)
 				{
-					long l_Len = listbNum[i].Trim().Length ; 
-					string prefeix = "" ; 
+					long l_Len = listNum[i].Trim().Length ; 
+					string prefix = "" ; 
 					 // Pads each part to the widest, e.g. "23" at width 4 becomes "0023", so index
 					 // k is the same column in every part.
-					 for(j =1 ; j <=l_SpaceCount - l_Len ; j ++)
+					 for(j =1 ; j <=l_MaxLen - l_Len ; j ++)
 					{
-						prefeix += "0"; 
+						prefix += "0"; 
 					}
-					listbNum[i] = prefeix + listbNum[i].Trim() ; 
+					listNum[i] = prefix + listNum[i].Trim() ; 
 				}
 
-				String[] strCarr = new String[l_SpaceCount ] ; 
+				String[] strCarr = new String[l_MaxLen ] ; 
 
-				// cc always equals k.
-				long cc =  l_SpaceCount  - 1; 
 				long lcarry =  0 ;
 				long k ; 
-				for(k = l_SpaceCount - 1  ; k >= 0 ; k -- )
+				for(k = l_MaxLen - 1  ; k >= 0 ; k -- )
 				{
 					long lSum = lcarry  ; 
 				
-					for (i = 0 ; i< listbNum.Length ; i++)
+					for (i = 0 ; i< listNum.Length ; i++)
 					{
-						lSum += Convert.ToInt64(listbNum[i][(int)k].ToString()); 
+						lSum += Convert.ToInt64(listNum[i][(int)k].ToString()); 
 					}
 
 					if ( lSum  <= 9 )
-						strCarr[cc] = "0";
+						strCarr[k] = "0";
 					else
 					{
 						// The carry is the column sum with its last digit dropped, e.g. 9+8+9=26
 						// gives "2"; a sum of 9 or less carries "0".
-						strCarr[cc] = lSum.ToString().Substring(0 ,lSum.ToString().Length - 1); 
+						strCarr[k] = lSum.ToString().Substring(0 ,lSum.ToString().Length - 1); 
 					}
-					lcarry = Convert.ToInt64 (strCarr[cc].ToString()); 
-					cc -= 1 ; 
+					lcarry = Convert.ToInt64 (strCarr[k]); 
 				}
 
 				String strCarry = "C="; 
 				String strNums = "";
 				// Starts at 1, so strCarr[0], the carry out of the leftmost column, is not listed.
-				for (k = 1 ; k < l_SpaceCount ; k ++)
+				for (k = 1 ; k < l_MaxLen ; k ++)
 				{
-					strCarry += strCarr[k].ToString() + ","; 
+					strCarry += strCarr[k] + ","; 
 				}
 			
 				strCarry += "\n\n"; 
-				for ( i = 0 ; i < listbNum.Length ; i ++)
+				for ( i = 0 ; i < listNum.Length ; i ++)
 				{
-					strNums += listbNum[i].ToString() + "\n"; 
+					strNums += listNum[i] + "\n"; 
 				}
 
 				// The printed total is lTotal, not rebuilt from the column sums.
