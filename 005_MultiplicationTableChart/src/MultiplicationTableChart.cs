@@ -50,8 +50,7 @@ namespace MultiplicationTableChart
                 mainLine += "\n  " + i.ToString();
                 for (int j = 1; j <= c; j++)
                 {
-                    int ij = i * j;
-                    mainLine += "     |     " + ij.ToString();
+                    mainLine += "     |     " + (i * j).ToString();
                 }
             }
 
